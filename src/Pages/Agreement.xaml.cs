@@ -39,8 +39,8 @@ namespace CONNECT_Installer_Client.Pages
             {
                 if (position.GetPointerContext(LogicalDirection.Forward) == TextPointerContext.ElementEnd)
                 {
-                    if (position.Parent is Hyperlink)
-                        (position.Parent as Hyperlink).RequestNavigate += new RequestNavigateEventHandler(HandleRequestNavigate);
+                    if (position.Parent is Hyperlink hyperlink)
+                        hyperlink.RequestNavigate += HandleRequestNavigate;
                 }
             }
 
