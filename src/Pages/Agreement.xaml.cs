@@ -25,9 +25,8 @@ namespace CONNECT_Installer_Client.Pages
             // default namespace plus folder and file name, so moving or renaming Agreement.rtf
             // changes it.
             TextRange range = new TextRange(rtfAgreement.Document.ContentStart, rtfAgreement.Document.ContentEnd);
-            Assembly _assembly = Assembly.GetExecutingAssembly();
-            string _resourceName = "CONNECT_Installer_Client.EmbeddedFiles.Agreement.rtf";
-            using (Stream stream = _assembly.GetManifestResourceStream(_resourceName))
+            string resourceName = "CONNECT_Installer_Client.EmbeddedFiles.Agreement.rtf";
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
             {
                 range.Load(stream, DataFormats.Rtf);
             }

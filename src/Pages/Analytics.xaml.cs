@@ -21,9 +21,8 @@ namespace CONNECT_Installer_Client.Pages
         private void Page_Initialized(object sender, EventArgs e)
         {
             TextRange range = new TextRange(rtfGA.Document.ContentStart, rtfGA.Document.ContentEnd);
-            Assembly _assembly = Assembly.GetExecutingAssembly();
-            string _resourceName = "CONNECT_Installer_Client.EmbeddedFiles.GADesc.rtf";
-            using (Stream stream = _assembly.GetManifestResourceStream(_resourceName))
+            string resourceName = "CONNECT_Installer_Client.EmbeddedFiles.GADesc.rtf";
+            using (Stream stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName))
             {
                 range.Load(stream, DataFormats.Rtf);
             }
