@@ -24,7 +24,7 @@ namespace CONNECT_Installer_Client.Pages
         {
             // Checking the box raises Checked, which hides gridCustom; a false default leaves the
             // grid visible.
-            if (MyOverallGlobals.defaultPWOnly == true)
+            if (MyOverallGlobals.defaultPWOnly)
             {
                 checkBox_Custom.IsChecked = true;
             }
